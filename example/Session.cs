@@ -13,6 +13,7 @@ public class Session
 {
     public readonly Scene Scene;
     Dictionary<Text, string> shown = new Dictionary<Text, string>();
+    readonly string opening;
 
     /// <summary>Starts the game on the save file at savePath (made when missing).</summary>
     public Session(string savePath, int? seed = null)
@@ -21,15 +22,13 @@ public class Session
         PlayerPrefs.FilePath = savePath;
         if (seed.HasValue) UnityEngine.Random.InitState(seed.Value);
         Scene = Scene.Start();
-    }
-
-    /// <summary>What the start showed: every Text with content, and the reports.</summary>
-    public string Opening()
-    {
         StringBuilder output = new StringBuilder();
         Changes(output, true);
-        return output.ToString();
+        opening = output.ToString();
     }
+
+    /// <summary>What the start showed: every shown Text with content, and the reports.</summary>
+    public string Opening() { return opening; }
 
     /// <summary>Runs one command line and returns what it prints.</summary>
     public string Run(string line)

@@ -65,7 +65,7 @@ public partial class CaseOpen : MonoBehaviour
                         GameS.RuletkaBut[4].SetActive(false);
                         GameS.RuletkaBut[5].SetActive(true);
 
-                        if (ObjItemCase.GetComponent<Image>().sprite.name == "REDKOST5")
+                        if (ObjMoneyCase.GetComponent<Image>().sprite.name == "REDKOST5")
                         {
                             this.gameObject.GetComponent<Quest>().questI[6] += 1;
                         }

@@ -786,14 +786,14 @@ public class SystemInv : MonoBehaviour
 					InvPanel.GetComponent<RectTransform>().sizeDelta = new Vector2(0f, InvPanel.GetComponent<RectTransform>().sizeDelta.y - 360f);
 					InvPanel.GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, InvPanel.GetComponent<RectTransform>().anchoredPosition.y + 180f);
 				}
-				// This steps the row position back, wrapping 1 to 0 and 0 to 3 to 2. That keeps
-				// the cycle in step with the row rule in the add path.
+				// This steps the row position back, wrapping 1 to 3, so that the add path's row
+				// rule sees the full row before the emptied one.
+				SIZEPLUS--;
 				if (SIZEPLUS == 0)
 				{
 					SIZEPLUS = 3;
 				}
 				SizeCheck--;
-				SIZEPLUS--;
 				// The dialog closes only after a sale in one of the four panels. With any other ch
 				// value, nothing is sold and the dialog stays open.
 				SellItemPanel.SetActive(false);
@@ -809,12 +809,12 @@ public class SystemInv : MonoBehaviour
 					InvPanelPUBG.GetComponent<RectTransform>().sizeDelta = new Vector2(0f, InvPanelPUBG.GetComponent<RectTransform>().sizeDelta.y - 360f);
 					InvPanelPUBG.GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, InvPanelPUBG.GetComponent<RectTransform>().anchoredPosition.y + 180f);
 				}
+				SIZEPLUSPUBG--;
 				if (SIZEPLUSPUBG == 0)
 				{
 					SIZEPLUSPUBG = 3;
 				}
 				SizeCheckPUBG--;
-				SIZEPLUSPUBG--;
 				SellItemPanel.SetActive(false);
 			}
 			if (COpen.GameS.ch == 2)
@@ -828,12 +828,12 @@ public class SystemInv : MonoBehaviour
 					InvPanelGAME.GetComponent<RectTransform>().sizeDelta = new Vector2(0f, InvPanelGAME.GetComponent<RectTransform>().sizeDelta.y - 360f);
 					InvPanelGAME.GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, InvPanelGAME.GetComponent<RectTransform>().anchoredPosition.y + 180f);
 				}
+				SIZEPLUSGAME--;
 				if (SIZEPLUSGAME == 0)
 				{
 					SIZEPLUSGAME = 3;
 				}
 				SizeCheckGame--;
-				SIZEPLUSGAME--;
 				SellItemPanel.SetActive(false);
 			}
 			if (COpen.GameS.ch == 3)
@@ -847,12 +847,12 @@ public class SystemInv : MonoBehaviour
 					InvPanelITEM.GetComponent<RectTransform>().sizeDelta = new Vector2(0f, InvPanelITEM.GetComponent<RectTransform>().sizeDelta.y - 360f);
 					InvPanelITEM.GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, InvPanelITEM.GetComponent<RectTransform>().anchoredPosition.y + 180f);
 				}
+				SIZEPLUSITEM--;
 				if (SIZEPLUSITEM == 0)
 				{
 					SIZEPLUSITEM = 3;
 				}
 				SizeCheckItem--;
-				SIZEPLUSITEM--;
 				SellItemPanel.SetActive(false);
 			}
 		}
