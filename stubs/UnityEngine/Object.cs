@@ -9,10 +9,9 @@ namespace UnityEngine
 {
     public class Object
     {
-        string ownName;
         internal bool destroyed;
 
-        public virtual string name { get { return ownName; } set { ownName = value; } }
+        public string name;
 
         public static T Instantiate<T>(T original) where T : Object
         {
@@ -38,7 +37,6 @@ namespace UnityEngine
         public static implicit operator bool(Object o) { return o != null; }
         public override bool Equals(object other) { return ReferenceEquals(this, other); }
         public override int GetHashCode() { return base.GetHashCode(); }
-        public override string ToString() { return name; }
     }
 
     public sealed class GameObject : Object
@@ -111,7 +109,6 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
         public Transform transform { get { return gameObject.transform; } }
-        public override string name { get { return gameObject.name; } set { gameObject.name = value; } }
         public T GetComponent<T>() { return gameObject.GetComponent<T>(); }
         public T GetComponentInChildren<T>() { return gameObject.GetComponentInChildren<T>(); }
     }
