@@ -215,18 +215,7 @@ public class Scene
         List<T> items = new List<T>();
         for (int c = 0; c < counts.Length; c++)
             for (int j = 0; j < counts[c]; j++)
-            {
-                T item = new T();
-                string name = family + " case " + (c + 1) + " item " + (j + 1);
-                Set(item, "NameItem", name);
-                Set(item, "NameTexture", "texture " + (j + 1));
-                Set(item, "ShansRAND", 100 - j * 100 / counts[c]);
-                Set(item, "ID", items.Count + 1);
-                Set(item, "SpriteSH", new Sprite(Rarity(j, counts[c])));
-                Set(item, "Icon", new Sprite(name));
-                Set(item, "MoneyS", 10 + 15 * j);
-                items.Add(item);
-            }
+                items.Add((T)Set(Entry(new T(), family + " case " + (c + 1), j, counts[c], items.Count + 1), "NameTexture", "texture " + (j + 1)));
         return items;
     }
 

@@ -44,7 +44,11 @@ public class Session
             {
                 GameObject target = Find(words[1]);
                 if (target == null) output.AppendLine("no object " + words[1]);
-                else Show(target, 0, output);
+                else
+                {
+                    EngineHost.ApplyLayouts();
+                    Show(target, 0, output);
+                }
             }
             else if (words.Length >= 2 && words.Length <= 3 && words[1].Contains('.'))
                 Click(words, output);
@@ -104,7 +108,6 @@ public class Session
 
     static void Show(GameObject g, int depth, StringBuilder output)
     {
-        EngineHost.ApplyLayouts();
         string line = new string(' ', depth * 2) + g.name + (g.activeInHierarchy ? " shown" : " hidden")
             + " x=" + Math.Round(g.transform.position.x / Scene.CanvasScale);
         Text text = g.GetComponent<Text>();

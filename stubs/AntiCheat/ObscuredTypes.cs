@@ -50,8 +50,6 @@ namespace CodeStage.AntiCheat.ObscuredTypes
         {
             return value == null ? null : new string(value.hiddenChars.Select(c => (char)(c ^ value.cryptoKey)).ToArray());
         }
-
-        public override string ToString() { return this; }
     }
 
     /// <summary>Keys and values are stored XOR-ed and in Base64, under keys that are obscured too.</summary>
