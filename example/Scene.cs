@@ -1,5 +1,6 @@
 // The scene that Unity would load: the objects, prefabs, Inspector values and references that the
-// scripts in src/ expect, with the plain content of ../shared/JOBS.md generated in loops.
+// scripts in src/ expect, with plain content (blank named sprites, weights falling and coin
+// amounts rising along each list) generated in loops.
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -67,7 +67,9 @@ public class Session
     {
         GameObject target = Find(words[0]);
         string[] call = words[1].Split('.');
-        Component component = target == null ? null : FindComponent(target, call[0]);
+        // A button's click names its target: the named object's own script, else the scene object holding it.
+        Component component = target == null ? null : FindComponent(target, call[0])
+            ?? EngineHost.SceneObjects().Select(o => FindComponent(o, call[0])).FirstOrDefault(c => c != null);
         MethodInfo method = component?.GetType().GetMethod(call[1], BindingFlags.Instance | BindingFlags.Public);
         if (method == null || method.GetParameters().Length != words.Length - 2)
         {

@@ -4,7 +4,8 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>One test a job of ../shared/JOBS.md, through the example's scene and commands.</summary>
+/// <summary>One test a job of the game (start, browse, contents, roulette, keep or sell, multi-open,
+/// inventory, stats, quests, bonus, ads, settings), through the example's scene and commands.</summary>
 public class JobTests
 {
     [Fact]
@@ -16,9 +17,10 @@ public class JobTests
         int id = game.Scene.CaseOpen.ObjItemCase.GetComponent<PrefabInv>().ID;
         game.Run("Player SystemInv.AddItem 0");
         game.Click("GameStat.ClosePanel 3");
+        game.Click("GameStat.ClosePanel 1");
         game.Click("Quest.QuestOCPanel 1");
-        game.Click("Quest.ButtonNagrada 0");
-        game.Click("Reklama.GameMini 0");
+        game.Run("ButtonsQuest[0] Quest.ButtonNagrada 0");
+        game.Run("BonusButton Reklama.GameMini 0");
         game.Run("MiniGamePanel/1/0 ScriptPrefab.OpenMiniGame");
         game.Run("wait 5");
         int money = game.Money, xp = game.Scene.GameStat.MinXP;
@@ -219,7 +221,7 @@ public class JobTests
         string panel = game.Click("Quest.QuestOCPanel 1");
         Assert.Contains("NameQueste[0]: Открой 1 кейсов", panel);
         Assert.Contains("IntQuest[0]: 0/8", panel);
-        Assert.False(Game.Shown("ButtonsQuest[0]"));
+        Assert.Contains("not clickable: ButtonsQuest[2]", game.Run("ButtonsQuest[2] Quest.ButtonNagrada 2"));
         game.Click("Quest.QuestOCPanel 0");
         Assert.Equal(new Vector2(1200, 2000), Game.At("QuestPanel"));
 
@@ -233,11 +235,11 @@ public class JobTests
         Assert.True(Game.Shown("ButtonsQuest[2]"));
         Assert.Equal("Забрать награду (100)", Session.Find("ButtonsQuest[0]").GetComponentInChildren<Text>().text);
         int before = game.Money;
-        string claimed = game.Click("Quest.ButtonNagrada 0");
+        string claimed = game.Run("ButtonsQuest[0] Quest.ButtonNagrada 0");
         Assert.Equal(before + 100, game.Money);
         Assert.False(Game.Shown("ButtonsQuest[0]"));
         Assert.Contains("NameQueste[0]: Открой 3 кейсов", claimed);
-        game.Click("Quest.ButtonNagrada 2");
+        game.Run("ButtonsQuest[2] Quest.ButtonNagrada 2");
         Assert.Equal(0, game.Scene.Quest.questI[6]);
         Assert.Equal(1, game.Scene.Quest.questI[2]);
     }
@@ -246,9 +248,9 @@ public class JobTests
     public void BonusMiniGamePaysThePickedTileAndStartsTheCountdown()
     {
         using Game game = new Game();
-        game.Click("Reklama.GameMini 0");
+        game.Run("BonusButton Reklama.GameMini 0");
         Assert.True(Game.Shown("MiniGamePanel"));
-        Assert.False(Session.Find("MiniGameClose").GetComponent<Button>().interactable);
+        Assert.Contains("not clickable: MiniGameClose", game.Run("MiniGameClose Reklama.GameMini 1"));
         int[] rewards = game.Scene.Reklama.MiniGameBut.Select(t => t.GetComponent<ScriptPrefab>().MoneyS).ToArray();
         Assert.Equal(Enumerable.Range(1, 9).Select(i => 10 * i), rewards.OrderBy(r => r));
 
@@ -258,9 +260,9 @@ public class JobTests
         Assert.Contains("ad shown: interstitial", output);
         for (int i = 0; i < 9; i++) Assert.Contains("MiniGameBut[" + i + "]Text: " + rewards[i], output);
         Assert.Contains("not clickable", game.Run("MiniGamePanel/1/5 ScriptPrefab.OpenMiniGame"));
-        Assert.False(Session.Find("BonusButton").GetComponent<Button>().interactable);
+        Assert.Contains("not clickable: BonusButton", game.Run("BonusButton Reklama.GameMini 0"));
         Assert.Contains("BonusLabel: Получить бонус (74)", game.Run("wait 1"));
-        game.Click("Reklama.GameMini 1");
+        game.Run("MiniGameClose Reklama.GameMini 1");
         Assert.False(Game.Shown("MiniGamePanel"));
     }
 

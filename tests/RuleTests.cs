@@ -88,7 +88,7 @@ public class RuleTests
         game.Scene.GameStat.AllCase = 15;
         game.Click("Quest.QuestOCPanel 1");
         Assert.True(Game.Shown("ButtonsQuest[0]"));
-        string output = game.Click("Quest.ButtonNagrada 0");
+        string output = game.Run("ButtonsQuest[0] Quest.ButtonNagrada 0");
         Assert.Contains("NameQueste[0]: Все задания выполнены", output);
         Assert.Equal("", Game.TextOf("NagradaQuest[0]"));
         Assert.False(Game.Shown("IconQuest[0]"));
@@ -99,7 +99,7 @@ public class RuleTests
     public void TheBonusCountdownFreesTheButtonWhenItEnds()
     {
         using Game game = new Game();
-        game.Click("Reklama.GameMini 0");
+        game.Run("BonusButton Reklama.GameMini 0");
         game.Run("MiniGamePanel/1/0 ScriptPrefab.OpenMiniGame");
         game.Run("wait 74");
         Assert.False(Session.Find("BonusButton").GetComponent<Button>().interactable);
