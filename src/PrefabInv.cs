@@ -41,9 +41,9 @@ public class PrefabInv : MonoBehaviour
     }
 
     /// <summary>
-    /// Assigns only the local parameter, so the caller sees no change.
+    /// Hands this slot's ID back to the caller in IDR.
     /// </summary>
-    public void ButtonCheck(int IDR)
+    public void ButtonCheck(out int IDR)
     {
         IDR = ID;
     }

@@ -32,8 +32,8 @@ public class Quest : MonoBehaviour
         {
             QuestPanel.GetComponent<RectTransform>().anchoredPosition = new Vector2(0, 0);
             // A track's stage equal to 8, 5 or 9 marks it finished, and each list must then hold
-            // at least that many entries or the lookup throws. The finished counter shows stage
-            // minus one, so with 9 entries in Q1 it reads "7/8".
+            // at least that many entries or the lookup throws. The finished counter shows the
+            // stage, so with 9 entries in Q1 it reads "8/8".
             if (questI[0] != 8)
             {
                 NameQueste[0].text = "Открой " + Q1[questI[0]].Kol + " кейсов";
@@ -42,7 +42,7 @@ public class Quest : MonoBehaviour
             }
             else
             {
-                IntQuest[0].text = (questI[0] - 1) + "/" + (Q1.Count - 1);
+                IntQuest[0].text = questI[0] + "/" + (Q1.Count - 1);
                 NameQueste[0].text = "Все задания выполнены";
                 NagradaQuest[0].text = string.Empty;
                 IconQuest[0].SetActive(false);
@@ -56,7 +56,7 @@ public class Quest : MonoBehaviour
             }
             else
             {
-                IntQuest[1].text = (questI[1] - 1) + "/" + (Q2.Count - 1);
+                IntQuest[1].text = questI[1] + "/" + (Q2.Count - 1);
                 NameQueste[1].text = "Все задания выполнены";
                 NagradaQuest[1].text = string.Empty;
                 IconQuest[1].SetActive(false);
@@ -71,7 +71,7 @@ public class Quest : MonoBehaviour
             }
             else
             {
-                IntQuest[2].text = (questI[2] - 1) + "/" + (Q3.Count - 1);
+                IntQuest[2].text = questI[2] + "/" + (Q3.Count - 1);
                 NameQueste[2].text = "Все задания выполнены";
                 NagradaQuest[2].text = string.Empty;
                 IconQuest[2].SetActive(false);
@@ -84,7 +84,7 @@ public class Quest : MonoBehaviour
             }
             else
             {
-                IntQuest[3].text = (questI[3] - 1) + "/" + (Q4.Count - 1);
+                IntQuest[3].text = questI[3] + "/" + (Q4.Count - 1);
                 NameQueste[3].text = "Все задания выполнены";
                 NagradaQuest[3].text = string.Empty;
                 IconQuest[3].SetActive(false);
@@ -97,7 +97,7 @@ public class Quest : MonoBehaviour
             }
             else
             {
-                IntQuest[4].text = (questI[4] - 1) + "/" + (Q5.Count - 1);
+                IntQuest[4].text = questI[4] + "/" + (Q5.Count - 1);
                 NameQueste[4].text = "Все задания выполнены";
                 NagradaQuest[4].text = string.Empty;
                 IconQuest[4].SetActive(false);
@@ -112,7 +112,7 @@ public class Quest : MonoBehaviour
             }
             else
             {
-                IntQuest[5].text = (questI[5] - 1) + "/" + (Q6.Count - 1);
+                IntQuest[5].text = questI[5] + "/" + (Q6.Count - 1);
                 NameQueste[5].text = "Все задания выполнены";
                 NagradaQuest[5].text = string.Empty;
                 IconQuest[5].SetActive(false);
