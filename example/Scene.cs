@@ -139,7 +139,7 @@ public class Scene
 
         Camera.AddComponent<AudioSource>();
         CaseBasa caseBasa = Camera.AddComponent<CaseBasa>();
-        СaseBasaCS caseBasaCS = Camera.AddComponent<СaseBasaCS>();
+        CaseBasaCS caseBasaCS = Camera.AddComponent<CaseBasaCS>();
         CaseBasaGameItem gameItem = Camera.AddComponent<CaseBasaGameItem>();
         GameStat = Camera.AddComponent<GameStat>();
         CaseOpen = Camera.AddComponent<CaseOpen>();
@@ -171,7 +171,7 @@ public class Scene
         SaveGame.GS = GameStat;
     }
 
-    void BuildContent(CaseBasa caseBasa, СaseBasaCS caseBasaCS, CaseBasaGameItem gameItem)
+    void BuildContent(CaseBasa caseBasa, CaseBasaCS caseBasaCS, CaseBasaGameItem gameItem)
     {
         // Coin cases: weights fall from 100 along each list, amounts rise.
         FillLists(caseBasa, name => name.StartsWith("CaseM") ? CaseMoneyCounts[name == "CaseM" ? 0 : int.Parse(name.Substring(5))]

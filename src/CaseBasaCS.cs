@@ -3,11 +3,7 @@ using System.Collections.Generic;
 using UnityEngine;  
 using DG.Tweening;  
 
-/// <summary>
-/// The first letter of this class name is the Cyrillic С, not the Latin C, so typed references and
-/// searches must use that same character.
-/// </summary>
-public class СaseBasaCS : MonoBehaviour  
+public class CaseBasaCS : MonoBehaviour  
 {  
     /// <summary>
     /// The initializers make the lists non-null for an instance created from code. When a scene or

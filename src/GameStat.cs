@@ -12,7 +12,7 @@ using CodeStage.AntiCheat.ObscuredTypes;
 public class GameStat : MonoBehaviour {
     public CaseBasa CB;
     public CaseOpen CO;
-    public СaseBasaCS CCS;
+    public CaseBasaCS CCS;
     public CaseBasaGameItem GI;
     public SystemInv Basa;
     public GameObject StatPanel, BuyCasePanel, InfoCasePanel;
