@@ -24,59 +24,59 @@ public class ScriptPrefab : MonoBehaviour
 	{
 		if (index == 1)
 		{
-			GetComponent<Image>().color = new Color32((byte)49, (byte)91, (byte)98, byte.MaxValue);
+			GetComponent<Image>().color = new Color32(49, 91, 98, byte.MaxValue);
 		}
 		if (index == 2)
 		{
-			GetComponent<Image>().color = new Color32((byte)65, (byte)98, (byte)49, byte.MaxValue);
+			GetComponent<Image>().color = new Color32(65, 98, 49, byte.MaxValue);
 		}
 		if (index == 3)
 		{
-			GetComponent<Image>().color = new Color32((byte)97, (byte)98, (byte)49, byte.MaxValue);
+			GetComponent<Image>().color = new Color32(97, 98, 49, byte.MaxValue);
 		}
 		if (index == 4)
 		{
-			GetComponent<Image>().color = new Color32((byte)50, (byte)66, (byte)126, byte.MaxValue);
+			GetComponent<Image>().color = new Color32(50, 66, 126, byte.MaxValue);
 		}
 		if (index == 5)
 		{
-			GetComponent<Image>().color = new Color32((byte)98, (byte)49, (byte)92, byte.MaxValue);
+			GetComponent<Image>().color = new Color32(98, 49, 92, byte.MaxValue);
 		}
 		if (index == 6)
 		{
-			GetComponent<Image>().color = new Color32((byte)79, (byte)49, (byte)98, byte.MaxValue);
+			GetComponent<Image>().color = new Color32(79, 49, 98, byte.MaxValue);
 		}
 		if (index == 7)
 		{
-			GetComponent<Image>().color = new Color32((byte)98, (byte)49, (byte)70, byte.MaxValue);
+			GetComponent<Image>().color = new Color32(98, 49, 70, byte.MaxValue);
 		}
 		if (index == 8)
 		{
-			GetComponent<Image>().color = new Color32((byte)98, (byte)56, (byte)49, byte.MaxValue);
+			GetComponent<Image>().color = new Color32(98, 56, 49, byte.MaxValue);
 		}
 		if (index == 9)
 		{
-			GetComponent<Image>().color = new Color32((byte)98, (byte)49, (byte)49, byte.MaxValue);
+			GetComponent<Image>().color = new Color32(98, 49, 49, byte.MaxValue);
 		}
 		GetComponent<Animator>().enabled = true;
-		GameStat component = GameObject.FindGameObjectWithTag("MainCamera").GetComponent<GameStat>();
+		GameStat gameStat = GameObject.FindGameObjectWithTag("MainCamera").GetComponent<GameStat>();
 		// Coins are added before FreeCH and the ad run, so the reward counts even if the ad is
 		// skipped.
-		component.MoneyS += MoneyS;
-		component.FreeCH();
-		Reklama component2 = GameObject.FindGameObjectWithTag("MainCamera").GetComponent<Reklama>();
-		component2.GameMini(3);
+		gameStat.MoneyS += MoneyS;
+		gameStat.FreeCH();
+		Reklama reccam = GameObject.FindGameObjectWithTag("MainCamera").GetComponent<Reklama>();
+		reccam.GameMini(3);
         // Only players whose "AcV" pref equals "ActivVIP" skip the ad; a missing key shows it.
         if (ObscuredPrefs.GetString("AcV") != "ActivVIP")
 		{
-			component2.ReklamaCam();
+			reccam.ReklamaCam();
 		}
-		component2.AllGO[2].GetComponent<Button>().interactable = false;
-		component2.AllGO[0].GetComponent<Button>().interactable = true;
+		reccam.AllGO[2].GetComponent<Button>().interactable = false;
+		reccam.AllGO[0].GetComponent<Button>().interactable = true;
 		// Assumes MiniGameBut holds at least nine entries, or indexing throws.
 		for (int i = 0; i != 9; i++)
 		{
-			component2.MiniGameBut[i].GetComponent<Button>().interactable = false;
+			reccam.MiniGameBut[i].GetComponent<Button>().interactable = false;
 		}
 	}
 }

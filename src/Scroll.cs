@@ -7,6 +7,6 @@ public class Scroll : MonoBehaviour
 	private void Update()
 	{
 		// Scaled by deltaTime, so ScrollSpeed is units per second; a negative value scrolls left.
-		base.gameObject.transform.Translate(new Vector2(cs.ScrollSpeed, 0f) * Time.deltaTime);
+		gameObject.transform.Translate(new Vector2(cs.ScrollSpeed, 0f) * Time.deltaTime);
 	}
 }
