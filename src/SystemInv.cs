@@ -48,12 +48,12 @@ public class SystemInv : MonoBehaviour
 
 	public GameObject InvPanelITEM;
 
+	public float i;
+
 	/// <summary>
 	/// checkin counts every entry ever added to SInv this session, sold ones included. It is both
 	/// the next list position and the LineString of the next tile.
 	/// </summary>
-	public float i;
-
     private int checkin;
 
     private int checkinpubg;
@@ -244,29 +244,29 @@ public class SystemInv : MonoBehaviour
 	/// </summary>
 	public void AddItemStart()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(PrefabTest);
-		gameObject.transform.SetParent(InvPanel.transform, false);
+		GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+		clone.transform.SetParent(InvPanel.transform, false);
 		// Resets the scale after reparenting, so the tile keeps its prefab size under the panel.
-		gameObject.transform.localScale = new Vector2(1f, 1f);
-		gameObject.GetComponent<Image>().sprite = SInv[checkin].SpriteSH;
-		gameObject.GetComponent<PrefabInv>().Icon.sprite = SInv[checkin].Icon;
-		gameObject.GetComponent<PrefabInv>().ID = SInv[checkin].ID;
+		clone.transform.localScale = new Vector2(1f, 1f);
+		clone.GetComponent<Image>().sprite = SInv[checkin].SpriteSH;
+		clone.GetComponent<PrefabInv>().Icon.sprite = SInv[checkin].Icon;
+		clone.GetComponent<PrefabInv>().ID = SInv[checkin].ID;
 		// The VIP state is read from obscured prefs on every tile. Tiles built before the flag
 		// changes keep their old price.
 		if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 		{
 			// The load-time VIP price is 1.25 times the base price, truncated. For example, 99
 			// becomes 123.75, which is stored as 123. The cast drops the fraction.
-			gameObject.GetComponent<PrefabInv>().MoneyS = (int)((float)SInv[checkin].MoneyS * 1.25f);
+			clone.GetComponent<PrefabInv>().MoneyS = (int)((float)SInv[checkin].MoneyS * 1.25f);
 		}
 		else
 		{
-			gameObject.GetComponent<PrefabInv>().MoneyS = SInv[checkin].MoneyS;
+			clone.GetComponent<PrefabInv>().MoneyS = SInv[checkin].MoneyS;
 		}
 		// The tile keeps its list position, so a later sale can mark the matching list entry.
-		gameObject.GetComponent<PrefabInv>().LineString = SInv[checkin].LineString;
-		gameObject.GetComponent<PrefabInv>().NameItem = SInv[checkin].NameItem;
-		gameObject.GetComponent<PrefabInv>().TextureItem = SInv[checkin].NameTexture;
+		clone.GetComponent<PrefabInv>().LineString = SInv[checkin].LineString;
+		clone.GetComponent<PrefabInv>().NameItem = SInv[checkin].NameItem;
+		clone.GetComponent<PrefabInv>().TextureItem = SInv[checkin].NameTexture;
 		// checkin must advance only after the SInv[checkin] reads above.
 		checkin++;
 		SizeCheck++;
@@ -289,23 +289,23 @@ public class SystemInv : MonoBehaviour
 
 	public void AddItemStartPUBG()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(PrefabTest);
-		gameObject.transform.SetParent(InvPanelPUBG.transform, false);
-		gameObject.transform.localScale = new Vector2(1f, 1f);
-		gameObject.GetComponent<Image>().sprite = PInv[checkinpubg].SpriteSH;
-		gameObject.GetComponent<PrefabInv>().Icon.sprite = PInv[checkinpubg].Icon;
-		gameObject.GetComponent<PrefabInv>().ID = PInv[checkinpubg].ID;
+		GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+		clone.transform.SetParent(InvPanelPUBG.transform, false);
+		clone.transform.localScale = new Vector2(1f, 1f);
+		clone.GetComponent<Image>().sprite = PInv[checkinpubg].SpriteSH;
+		clone.GetComponent<PrefabInv>().Icon.sprite = PInv[checkinpubg].Icon;
+		clone.GetComponent<PrefabInv>().ID = PInv[checkinpubg].ID;
 		if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 		{
-			gameObject.GetComponent<PrefabInv>().MoneyS = (int)((float)PInv[checkinpubg].MoneyS * 1.25f);
+			clone.GetComponent<PrefabInv>().MoneyS = (int)((float)PInv[checkinpubg].MoneyS * 1.25f);
 		}
 		else
 		{
-			gameObject.GetComponent<PrefabInv>().MoneyS = PInv[checkinpubg].MoneyS;
+			clone.GetComponent<PrefabInv>().MoneyS = PInv[checkinpubg].MoneyS;
 		}
-		gameObject.GetComponent<PrefabInv>().LineString = PInv[checkinpubg].LineString;
-		gameObject.GetComponent<PrefabInv>().NameItem = PInv[checkinpubg].NameItem;
-		gameObject.GetComponent<PrefabInv>().TextureItem = PInv[checkinpubg].NameTexture;
+		clone.GetComponent<PrefabInv>().LineString = PInv[checkinpubg].LineString;
+		clone.GetComponent<PrefabInv>().NameItem = PInv[checkinpubg].NameItem;
+		clone.GetComponent<PrefabInv>().TextureItem = PInv[checkinpubg].NameTexture;
 		checkinpubg++;
 		SizeCheckPUBG++;
 		if (SizeCheckPUBG > 9 && SIZEPLUSPUBG == 3)
@@ -322,23 +322,23 @@ public class SystemInv : MonoBehaviour
 
 	public void AddItemStartGAME()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(PrefabTest);
-		gameObject.transform.SetParent(InvPanelGAME.transform, false);
-		gameObject.transform.localScale = new Vector2(1f, 1f);
-		gameObject.GetComponent<Image>().sprite = GInv[checkinGame].SpriteSH;
-		gameObject.GetComponent<PrefabInv>().Icon.sprite = GInv[checkinGame].Icon;
-		gameObject.GetComponent<PrefabInv>().ID = GInv[checkinGame].ID;
+		GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+		clone.transform.SetParent(InvPanelGAME.transform, false);
+		clone.transform.localScale = new Vector2(1f, 1f);
+		clone.GetComponent<Image>().sprite = GInv[checkinGame].SpriteSH;
+		clone.GetComponent<PrefabInv>().Icon.sprite = GInv[checkinGame].Icon;
+		clone.GetComponent<PrefabInv>().ID = GInv[checkinGame].ID;
 		if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 		{
-			gameObject.GetComponent<PrefabInv>().MoneyS = (int)((float)GInv[checkinGame].MoneyS * 1.25f);
+			clone.GetComponent<PrefabInv>().MoneyS = (int)((float)GInv[checkinGame].MoneyS * 1.25f);
 		}
 		else
 		{
-			gameObject.GetComponent<PrefabInv>().MoneyS = GInv[checkinGame].MoneyS;
+			clone.GetComponent<PrefabInv>().MoneyS = GInv[checkinGame].MoneyS;
 		}
-		gameObject.GetComponent<PrefabInv>().LineString = GInv[checkinGame].LineString;
-		gameObject.GetComponent<PrefabInv>().NameItem = GInv[checkinGame].NameItem;
-		gameObject.GetComponent<PrefabInv>().TextureItem = GInv[checkinGame].NameTexture;
+		clone.GetComponent<PrefabInv>().LineString = GInv[checkinGame].LineString;
+		clone.GetComponent<PrefabInv>().NameItem = GInv[checkinGame].NameItem;
+		clone.GetComponent<PrefabInv>().TextureItem = GInv[checkinGame].NameTexture;
 		checkinGame++;
 		SizeCheckGame++;
 		if (SizeCheckGame > 9 && SIZEPLUSGAME == 3)
@@ -355,23 +355,23 @@ public class SystemInv : MonoBehaviour
 
 	public void AddItemStartITEM()
 	{
-		GameObject gameObject = UnityEngine.Object.Instantiate(PrefabTest);
-		gameObject.transform.SetParent(InvPanelITEM.transform, false);
-		gameObject.transform.localScale = new Vector2(1f, 1f);
-		gameObject.GetComponent<Image>().sprite = IInv[checkinItem].SpriteSH;
-		gameObject.GetComponent<PrefabInv>().Icon.sprite = IInv[checkinItem].Icon;
-		gameObject.GetComponent<PrefabInv>().ID = IInv[checkinItem].ID;
+		GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+		clone.transform.SetParent(InvPanelITEM.transform, false);
+		clone.transform.localScale = new Vector2(1f, 1f);
+		clone.GetComponent<Image>().sprite = IInv[checkinItem].SpriteSH;
+		clone.GetComponent<PrefabInv>().Icon.sprite = IInv[checkinItem].Icon;
+		clone.GetComponent<PrefabInv>().ID = IInv[checkinItem].ID;
 		if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 		{
-			gameObject.GetComponent<PrefabInv>().MoneyS = (int)((float)IInv[checkinItem].MoneyS * 1.25f);
+			clone.GetComponent<PrefabInv>().MoneyS = (int)((float)IInv[checkinItem].MoneyS * 1.25f);
 		}
 		else
 		{
-			gameObject.GetComponent<PrefabInv>().MoneyS = IInv[checkinItem].MoneyS;
+			clone.GetComponent<PrefabInv>().MoneyS = IInv[checkinItem].MoneyS;
 		}
-		gameObject.GetComponent<PrefabInv>().LineString = IInv[checkinItem].LineString;
-		gameObject.GetComponent<PrefabInv>().NameItem = IInv[checkinItem].NameItem;
-		gameObject.GetComponent<PrefabInv>().TextureItem = IInv[checkinItem].NameTexture;
+		clone.GetComponent<PrefabInv>().LineString = IInv[checkinItem].LineString;
+		clone.GetComponent<PrefabInv>().NameItem = IInv[checkinItem].NameItem;
+		clone.GetComponent<PrefabInv>().TextureItem = IInv[checkinItem].NameTexture;
 		checkinItem++;
 		SizeCheckItem++;
 		if (SizeCheckItem > 9 && SIZEPLUSITEM == 3)
@@ -409,26 +409,26 @@ public class SystemInv : MonoBehaviour
 					SpriteSH = BasaCS[COpen.ObjItemCase.GetComponent<PrefabInv>().ID - 1].SpriteSH,
 					LineString = checkin
 				});
-				GameObject gameObject = UnityEngine.Object.Instantiate(PrefabTest);
-				gameObject.transform.SetParent(InvPanel.transform, false);
-				gameObject.transform.localScale = new Vector2(1f, 1f);
-				gameObject.GetComponent<Image>().sprite = SInv[checkin].SpriteSH;
-				gameObject.GetComponent<PrefabInv>().Icon.sprite = SInv[checkin].Icon;
-				gameObject.GetComponent<PrefabInv>().ID = SInv[checkin].ID;
+				GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+				clone.transform.SetParent(InvPanel.transform, false);
+				clone.transform.localScale = new Vector2(1f, 1f);
+				clone.GetComponent<Image>().sprite = SInv[checkin].SpriteSH;
+				clone.GetComponent<PrefabInv>().Icon.sprite = SInv[checkin].Icon;
+				clone.GetComponent<PrefabInv>().ID = SInv[checkin].ID;
 				if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 				{
 					// The bonus on a fresh win is 1.2 times the base price, truncated. For
 					// example, 99 becomes 118.8, which is stored as 118. Once saved and reloaded,
 					// the same item is priced with the 1.25 factor in AddItemStart.
-					gameObject.GetComponent<PrefabInv>().MoneyS = (int)((float)SInv[checkin].MoneyS * 1.2f);
+					clone.GetComponent<PrefabInv>().MoneyS = (int)((float)SInv[checkin].MoneyS * 1.2f);
 				}
 				else
 				{
-					gameObject.GetComponent<PrefabInv>().MoneyS = SInv[checkin].MoneyS;
+					clone.GetComponent<PrefabInv>().MoneyS = SInv[checkin].MoneyS;
 				}
-				gameObject.GetComponent<PrefabInv>().LineString = SInv[checkin].LineString;
-				gameObject.GetComponent<PrefabInv>().NameItem = SInv[checkin].NameItem;
-				gameObject.GetComponent<PrefabInv>().TextureItem = SInv[checkin].NameTexture;
+				clone.GetComponent<PrefabInv>().LineString = SInv[checkin].LineString;
+				clone.GetComponent<PrefabInv>().NameItem = SInv[checkin].NameItem;
+				clone.GetComponent<PrefabInv>().TextureItem = SInv[checkin].NameTexture;
 				checkin++;
 				SizeCheck++;
 				// This applies the same row rule as AddItemStart. The panel grows on the 10th,
@@ -456,23 +456,23 @@ public class SystemInv : MonoBehaviour
 					SpriteSH = BasaPUBG[COpen.ObjItemCase.GetComponent<PrefabInv>().ID - 1].SpriteSH,
 					LineString = checkinpubg
 				});
-				GameObject gameObject2 = UnityEngine.Object.Instantiate(PrefabTest);
-				gameObject2.transform.SetParent(InvPanelPUBG.transform, false);
-				gameObject2.transform.localScale = new Vector2(1f, 1f);
-				gameObject2.GetComponent<Image>().sprite = PInv[checkinpubg].SpriteSH;
-				gameObject2.GetComponent<PrefabInv>().Icon.sprite = PInv[checkinpubg].Icon;
-				gameObject2.GetComponent<PrefabInv>().ID = PInv[checkinpubg].ID;
+				GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+				clone.transform.SetParent(InvPanelPUBG.transform, false);
+				clone.transform.localScale = new Vector2(1f, 1f);
+				clone.GetComponent<Image>().sprite = PInv[checkinpubg].SpriteSH;
+				clone.GetComponent<PrefabInv>().Icon.sprite = PInv[checkinpubg].Icon;
+				clone.GetComponent<PrefabInv>().ID = PInv[checkinpubg].ID;
 				if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 				{
-					gameObject2.GetComponent<PrefabInv>().MoneyS = (int)((float)PInv[checkinpubg].MoneyS * 1.2f);
+					clone.GetComponent<PrefabInv>().MoneyS = (int)((float)PInv[checkinpubg].MoneyS * 1.2f);
 				}
 				else
 				{
-					gameObject2.GetComponent<PrefabInv>().MoneyS = PInv[checkinpubg].MoneyS;
+					clone.GetComponent<PrefabInv>().MoneyS = PInv[checkinpubg].MoneyS;
 				}
-				gameObject2.GetComponent<PrefabInv>().LineString = PInv[checkinpubg].LineString;
-				gameObject2.GetComponent<PrefabInv>().NameItem = PInv[checkinpubg].NameItem;
-				gameObject2.GetComponent<PrefabInv>().TextureItem = PInv[checkinpubg].NameTexture;
+				clone.GetComponent<PrefabInv>().LineString = PInv[checkinpubg].LineString;
+				clone.GetComponent<PrefabInv>().NameItem = PInv[checkinpubg].NameItem;
+				clone.GetComponent<PrefabInv>().TextureItem = PInv[checkinpubg].NameTexture;
 				checkinpubg++;
 				SizeCheckPUBG++;
 				if (SizeCheckPUBG > 9 && SIZEPLUSPUBG == 3)
@@ -498,23 +498,23 @@ public class SystemInv : MonoBehaviour
 					SpriteSH = BasaGame[COpen.ObjItemCase.GetComponent<PrefabInv>().ID - 1].SpriteSH,
 					LineString = checkinGame
 				});
-				GameObject gameObject3 = UnityEngine.Object.Instantiate(PrefabTest);
-				gameObject3.transform.SetParent(InvPanelGAME.transform, false);
-				gameObject3.transform.localScale = new Vector2(1f, 1f);
-				gameObject3.GetComponent<Image>().sprite = GInv[checkinGame].SpriteSH;
-				gameObject3.GetComponent<PrefabInv>().Icon.sprite = GInv[checkinGame].Icon;
-				gameObject3.GetComponent<PrefabInv>().ID = GInv[checkinGame].ID;
+				GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+				clone.transform.SetParent(InvPanelGAME.transform, false);
+				clone.transform.localScale = new Vector2(1f, 1f);
+				clone.GetComponent<Image>().sprite = GInv[checkinGame].SpriteSH;
+				clone.GetComponent<PrefabInv>().Icon.sprite = GInv[checkinGame].Icon;
+				clone.GetComponent<PrefabInv>().ID = GInv[checkinGame].ID;
 				if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 				{
-					gameObject3.GetComponent<PrefabInv>().MoneyS = (int)((float)GInv[checkinGame].MoneyS * 1.2f);
+					clone.GetComponent<PrefabInv>().MoneyS = (int)((float)GInv[checkinGame].MoneyS * 1.2f);
 				}
 				else
 				{
-					gameObject3.GetComponent<PrefabInv>().MoneyS = GInv[checkinGame].MoneyS;
+					clone.GetComponent<PrefabInv>().MoneyS = GInv[checkinGame].MoneyS;
 				}
-				gameObject3.GetComponent<PrefabInv>().LineString = GInv[checkinGame].LineString;
-				gameObject3.GetComponent<PrefabInv>().NameItem = GInv[checkinGame].NameItem;
-				gameObject3.GetComponent<PrefabInv>().TextureItem = GInv[checkinGame].NameTexture;
+				clone.GetComponent<PrefabInv>().LineString = GInv[checkinGame].LineString;
+				clone.GetComponent<PrefabInv>().NameItem = GInv[checkinGame].NameItem;
+				clone.GetComponent<PrefabInv>().TextureItem = GInv[checkinGame].NameTexture;
 				checkinGame++;
 				SizeCheckGame++;
 				if (SizeCheckGame > 9 && SIZEPLUSGAME == 3)
@@ -540,23 +540,23 @@ public class SystemInv : MonoBehaviour
 					SpriteSH = BasaItem[COpen.ObjItemCase.GetComponent<PrefabInv>().ID - 1].SpriteSH,
 					LineString = checkinItem
 				});
-				GameObject gameObject4 = UnityEngine.Object.Instantiate(PrefabTest);
-				gameObject4.transform.SetParent(InvPanelITEM.transform, false);
-				gameObject4.transform.localScale = new Vector2(1f, 1f);
-				gameObject4.GetComponent<Image>().sprite = IInv[checkinItem].SpriteSH;
-				gameObject4.GetComponent<PrefabInv>().Icon.sprite = IInv[checkinItem].Icon;
-				gameObject4.GetComponent<PrefabInv>().ID = IInv[checkinItem].ID;
+				GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+				clone.transform.SetParent(InvPanelITEM.transform, false);
+				clone.transform.localScale = new Vector2(1f, 1f);
+				clone.GetComponent<Image>().sprite = IInv[checkinItem].SpriteSH;
+				clone.GetComponent<PrefabInv>().Icon.sprite = IInv[checkinItem].Icon;
+				clone.GetComponent<PrefabInv>().ID = IInv[checkinItem].ID;
 				if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 				{
-					gameObject4.GetComponent<PrefabInv>().MoneyS = (int)((float)IInv[checkinItem].MoneyS * 1.2f);
+					clone.GetComponent<PrefabInv>().MoneyS = (int)((float)IInv[checkinItem].MoneyS * 1.2f);
 				}
 				else
 				{
-					gameObject4.GetComponent<PrefabInv>().MoneyS = IInv[checkinItem].MoneyS;
+					clone.GetComponent<PrefabInv>().MoneyS = IInv[checkinItem].MoneyS;
 				}
-				gameObject4.GetComponent<PrefabInv>().LineString = IInv[checkinItem].LineString;
-				gameObject4.GetComponent<PrefabInv>().NameItem = IInv[checkinItem].NameItem;
-				gameObject4.GetComponent<PrefabInv>().TextureItem = IInv[checkinItem].NameTexture;
+				clone.GetComponent<PrefabInv>().LineString = IInv[checkinItem].LineString;
+				clone.GetComponent<PrefabInv>().NameItem = IInv[checkinItem].NameItem;
+				clone.GetComponent<PrefabInv>().TextureItem = IInv[checkinItem].NameTexture;
 				checkinItem++;
 				SizeCheckItem++;
 				if (SizeCheckItem > 9 && SIZEPLUSITEM == 3)
@@ -589,23 +589,23 @@ public class SystemInv : MonoBehaviour
 				SpriteSH = BasaCS[COpen.VIPCaseDel[COpen.ab].GetComponent<PrefabInv>().ID - 1].SpriteSH,
 				LineString = checkin
 			});
-			GameObject gameObject5 = UnityEngine.Object.Instantiate(PrefabTest);
-			gameObject5.transform.SetParent(InvPanel.transform, false);
-			gameObject5.transform.localScale = new Vector2(1f, 1f);
-			gameObject5.GetComponent<Image>().sprite = SInv[checkin].SpriteSH;
-			gameObject5.GetComponent<PrefabInv>().Icon.sprite = SInv[checkin].Icon;
-			gameObject5.GetComponent<PrefabInv>().ID = SInv[checkin].ID;
+			GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+			clone.transform.SetParent(InvPanel.transform, false);
+			clone.transform.localScale = new Vector2(1f, 1f);
+			clone.GetComponent<Image>().sprite = SInv[checkin].SpriteSH;
+			clone.GetComponent<PrefabInv>().Icon.sprite = SInv[checkin].Icon;
+			clone.GetComponent<PrefabInv>().ID = SInv[checkin].ID;
 			if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 			{
-				gameObject5.GetComponent<PrefabInv>().MoneyS = (int)((float)SInv[checkin].MoneyS * 1.2f);
+				clone.GetComponent<PrefabInv>().MoneyS = (int)((float)SInv[checkin].MoneyS * 1.2f);
 			}
 			else
 			{
-				gameObject5.GetComponent<PrefabInv>().MoneyS = SInv[checkin].MoneyS;
+				clone.GetComponent<PrefabInv>().MoneyS = SInv[checkin].MoneyS;
 			}
-			gameObject5.GetComponent<PrefabInv>().LineString = SInv[checkin].LineString;
-			gameObject5.GetComponent<PrefabInv>().NameItem = SInv[checkin].NameItem;
-			gameObject5.GetComponent<PrefabInv>().TextureItem = SInv[checkin].NameTexture;
+			clone.GetComponent<PrefabInv>().LineString = SInv[checkin].LineString;
+			clone.GetComponent<PrefabInv>().NameItem = SInv[checkin].NameItem;
+			clone.GetComponent<PrefabInv>().TextureItem = SInv[checkin].NameTexture;
 			checkin++;
 			SizeCheck++;
 			if (SizeCheck > 9 && SIZEPLUS == 3)
@@ -631,23 +631,23 @@ public class SystemInv : MonoBehaviour
 				SpriteSH = BasaPUBG[COpen.VIPCaseDel[COpen.ab].GetComponent<PrefabInv>().ID - 1].SpriteSH,
 				LineString = checkinpubg
 			});
-			GameObject gameObject6 = UnityEngine.Object.Instantiate(PrefabTest);
-			gameObject6.transform.SetParent(InvPanelPUBG.transform, false);
-			gameObject6.transform.localScale = new Vector2(1f, 1f);
-			gameObject6.GetComponent<Image>().sprite = PInv[checkinpubg].SpriteSH;
-			gameObject6.GetComponent<PrefabInv>().Icon.sprite = PInv[checkinpubg].Icon;
-			gameObject6.GetComponent<PrefabInv>().ID = PInv[checkinpubg].ID;
+			GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+			clone.transform.SetParent(InvPanelPUBG.transform, false);
+			clone.transform.localScale = new Vector2(1f, 1f);
+			clone.GetComponent<Image>().sprite = PInv[checkinpubg].SpriteSH;
+			clone.GetComponent<PrefabInv>().Icon.sprite = PInv[checkinpubg].Icon;
+			clone.GetComponent<PrefabInv>().ID = PInv[checkinpubg].ID;
 			if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 			{
-				gameObject6.GetComponent<PrefabInv>().MoneyS = (int)((float)PInv[checkinpubg].MoneyS * 1.2f);
+				clone.GetComponent<PrefabInv>().MoneyS = (int)((float)PInv[checkinpubg].MoneyS * 1.2f);
 			}
 			else
 			{
-				gameObject6.GetComponent<PrefabInv>().MoneyS = PInv[checkinpubg].MoneyS;
+				clone.GetComponent<PrefabInv>().MoneyS = PInv[checkinpubg].MoneyS;
 			}
-			gameObject6.GetComponent<PrefabInv>().LineString = PInv[checkinpubg].LineString;
-			gameObject6.GetComponent<PrefabInv>().NameItem = PInv[checkinpubg].NameItem;
-			gameObject6.GetComponent<PrefabInv>().TextureItem = PInv[checkinpubg].NameTexture;
+			clone.GetComponent<PrefabInv>().LineString = PInv[checkinpubg].LineString;
+			clone.GetComponent<PrefabInv>().NameItem = PInv[checkinpubg].NameItem;
+			clone.GetComponent<PrefabInv>().TextureItem = PInv[checkinpubg].NameTexture;
 			checkinpubg++;
 			SizeCheckPUBG++;
 			if (SizeCheckPUBG > 9 && SIZEPLUSPUBG == 3)
@@ -673,23 +673,23 @@ public class SystemInv : MonoBehaviour
 				SpriteSH = BasaGame[COpen.VIPCaseDel[COpen.ab].GetComponent<PrefabInv>().ID - 1].SpriteSH,
 				LineString = checkinGame
 			});
-			GameObject gameObject7 = UnityEngine.Object.Instantiate(PrefabTest);
-			gameObject7.transform.SetParent(InvPanelGAME.transform, false);
-			gameObject7.transform.localScale = new Vector2(1f, 1f);
-			gameObject7.GetComponent<Image>().sprite = GInv[checkinGame].SpriteSH;
-			gameObject7.GetComponent<PrefabInv>().Icon.sprite = GInv[checkinGame].Icon;
-			gameObject7.GetComponent<PrefabInv>().ID = GInv[checkinGame].ID;
+			GameObject clone = UnityEngine.Object.Instantiate(PrefabTest);
+			clone.transform.SetParent(InvPanelGAME.transform, false);
+			clone.transform.localScale = new Vector2(1f, 1f);
+			clone.GetComponent<Image>().sprite = GInv[checkinGame].SpriteSH;
+			clone.GetComponent<PrefabInv>().Icon.sprite = GInv[checkinGame].Icon;
+			clone.GetComponent<PrefabInv>().ID = GInv[checkinGame].ID;
 			if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 			{
-				gameObject7.GetComponent<PrefabInv>().MoneyS = (int)((float)GInv[checkinGame].MoneyS * 1.2f);
+				clone.GetComponent<PrefabInv>().MoneyS = (int)((float)GInv[checkinGame].MoneyS * 1.2f);
 			}
 			else
 			{
-				gameObject7.GetComponent<PrefabInv>().MoneyS = GInv[checkinGame].MoneyS;
+				clone.GetComponent<PrefabInv>().MoneyS = GInv[checkinGame].MoneyS;
 			}
-			gameObject7.GetComponent<PrefabInv>().LineString = GInv[checkinGame].LineString;
-			gameObject7.GetComponent<PrefabInv>().NameItem = GInv[checkinGame].NameItem;
-			gameObject7.GetComponent<PrefabInv>().TextureItem = GInv[checkinGame].NameTexture;
+			clone.GetComponent<PrefabInv>().LineString = GInv[checkinGame].LineString;
+			clone.GetComponent<PrefabInv>().NameItem = GInv[checkinGame].NameItem;
+			clone.GetComponent<PrefabInv>().TextureItem = GInv[checkinGame].NameTexture;
 			checkinGame++;
 			SizeCheckGame++;
 			if (SizeCheckGame > 9 && SIZEPLUSGAME == 3)
@@ -718,23 +718,23 @@ public class SystemInv : MonoBehaviour
 			SpriteSH = BasaItem[COpen.VIPCaseDel[COpen.ab].GetComponent<PrefabInv>().ID - 1].SpriteSH,
 			LineString = checkinItem
 		});
-		GameObject gameObject8 = UnityEngine.Object.Instantiate(PrefabTest);
-		gameObject8.transform.SetParent(InvPanelITEM.transform, false);
-		gameObject8.transform.localScale = new Vector2(1f, 1f);
-		gameObject8.GetComponent<Image>().sprite = IInv[checkinItem].SpriteSH;
-		gameObject8.GetComponent<PrefabInv>().Icon.sprite = IInv[checkinItem].Icon;
-		gameObject8.GetComponent<PrefabInv>().ID = IInv[checkinItem].ID;
+		GameObject itemClone = UnityEngine.Object.Instantiate(PrefabTest);
+		itemClone.transform.SetParent(InvPanelITEM.transform, false);
+		itemClone.transform.localScale = new Vector2(1f, 1f);
+		itemClone.GetComponent<Image>().sprite = IInv[checkinItem].SpriteSH;
+		itemClone.GetComponent<PrefabInv>().Icon.sprite = IInv[checkinItem].Icon;
+		itemClone.GetComponent<PrefabInv>().ID = IInv[checkinItem].ID;
 		if (CodeStage.AntiCheat.ObscuredTypes.ObscuredPrefs.GetString("AcV") == "ActivVIP")
 		{
-			gameObject8.GetComponent<PrefabInv>().MoneyS = (int)((float)IInv[checkinItem].MoneyS * 1.2f);
+			itemClone.GetComponent<PrefabInv>().MoneyS = (int)((float)IInv[checkinItem].MoneyS * 1.2f);
 		}
 		else
 		{
-			gameObject8.GetComponent<PrefabInv>().MoneyS = IInv[checkinItem].MoneyS;
+			itemClone.GetComponent<PrefabInv>().MoneyS = IInv[checkinItem].MoneyS;
 		}
-		gameObject8.GetComponent<PrefabInv>().LineString = IInv[checkinItem].LineString;
-		gameObject8.GetComponent<PrefabInv>().NameItem = IInv[checkinItem].NameItem;
-		gameObject8.GetComponent<PrefabInv>().TextureItem = IInv[checkinItem].NameTexture;
+		itemClone.GetComponent<PrefabInv>().LineString = IInv[checkinItem].LineString;
+		itemClone.GetComponent<PrefabInv>().NameItem = IInv[checkinItem].NameItem;
+		itemClone.GetComponent<PrefabInv>().TextureItem = IInv[checkinItem].NameTexture;
 		checkinItem++;
 		SizeCheckItem++;
 		if (SizeCheckItem > 9 && SIZEPLUSITEM == 3)
@@ -773,8 +773,8 @@ public class SystemInv : MonoBehaviour
 				// positions and break every other tile's LineString.
 				SInv[ItemInfo.GetComponent<PrefabInv>().LineString].ID = 0;
 				// The sale price is credited to both MoneyS and MoneySZAR.
-				COpen.GameS.MoneyS = (int)COpen.GameS.MoneyS + ItemInfo.GetComponent<PrefabInv>().MoneyS;
-				COpen.GameS.MoneySZAR = (int)COpen.GameS.MoneySZAR + ItemInfo.GetComponent<PrefabInv>().MoneyS;
+				COpen.GameS.MoneyS += ItemInfo.GetComponent<PrefabInv>().MoneyS;
+				COpen.GameS.MoneySZAR += ItemInfo.GetComponent<PrefabInv>().MoneyS;
 				// This destroys the object referenced by the tile's Button field, which takes the
 				// tile off the panel.
 				UnityEngine.Object.Destroy(ItemInfo.GetComponent<PrefabInv>().Button);
@@ -801,8 +801,8 @@ public class SystemInv : MonoBehaviour
 			if (COpen.GameS.ch == 1)
 			{
 				PInv[ItemInfo.GetComponent<PrefabInv>().LineString].ID = 0;
-				COpen.GameS.MoneyS = (int)COpen.GameS.MoneyS + ItemInfo.GetComponent<PrefabInv>().MoneyS;
-				COpen.GameS.MoneySZAR = (int)COpen.GameS.MoneySZAR + ItemInfo.GetComponent<PrefabInv>().MoneyS;
+				COpen.GameS.MoneyS += ItemInfo.GetComponent<PrefabInv>().MoneyS;
+				COpen.GameS.MoneySZAR += ItemInfo.GetComponent<PrefabInv>().MoneyS;
 				UnityEngine.Object.Destroy(ItemInfo.GetComponent<PrefabInv>().Button);
 				if (SizeCheckPUBG > 9 && SIZEPLUSPUBG == 1)
 				{
@@ -820,8 +820,8 @@ public class SystemInv : MonoBehaviour
 			if (COpen.GameS.ch == 2)
 			{
 				GInv[ItemInfo.GetComponent<PrefabInv>().LineString].ID = 0;
-				COpen.GameS.MoneyS = (int)COpen.GameS.MoneyS + ItemInfo.GetComponent<PrefabInv>().MoneyS;
-				COpen.GameS.MoneySZAR = (int)COpen.GameS.MoneySZAR + ItemInfo.GetComponent<PrefabInv>().MoneyS;
+				COpen.GameS.MoneyS += ItemInfo.GetComponent<PrefabInv>().MoneyS;
+				COpen.GameS.MoneySZAR += ItemInfo.GetComponent<PrefabInv>().MoneyS;
 				UnityEngine.Object.Destroy(ItemInfo.GetComponent<PrefabInv>().Button);
 				if (SizeCheckGame > 9 && SIZEPLUSGAME == 1)
 				{
@@ -839,8 +839,8 @@ public class SystemInv : MonoBehaviour
 			if (COpen.GameS.ch == 3)
 			{
 				IInv[ItemInfo.GetComponent<PrefabInv>().LineString].ID = 0;
-				COpen.GameS.MoneyS = (int)COpen.GameS.MoneyS + ItemInfo.GetComponent<PrefabInv>().MoneyS;
-				COpen.GameS.MoneySZAR = (int)COpen.GameS.MoneySZAR + ItemInfo.GetComponent<PrefabInv>().MoneyS;
+				COpen.GameS.MoneyS += ItemInfo.GetComponent<PrefabInv>().MoneyS;
+				COpen.GameS.MoneySZAR += ItemInfo.GetComponent<PrefabInv>().MoneyS;
 				UnityEngine.Object.Destroy(ItemInfo.GetComponent<PrefabInv>().Button);
 				if (SizeCheckItem > 9 && SIZEPLUSITEM == 1)
 				{
