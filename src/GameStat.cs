@@ -32,9 +32,7 @@ public class GameStat : MonoBehaviour {
     /// </summary>
     public void UpXP()
     {
-        // The casts read the plain int out of the obscured values so the comparison runs on real
-        // numbers.
-        if((int)MinXP >= (int)MaxXP)
+        if(MinXP >= MaxXP)
         {
             MinXP -= MaxXP;
             MaxXP += 250;
@@ -52,7 +50,7 @@ public class GameStat : MonoBehaviour {
     {
         // The price is checked against MoneyS before anything changes. Only one branch can match,
         // because CheckCategoria is not modified inside these blocks.
-        if(CheckCategoria == 1 && CheckOpenCase >= 1 && CO.CaseM[CheckOpenCase].price <= (int)MoneyS)
+        if(CheckCategoria == 1 && CheckOpenCase >= 1 && CO.CaseM[CheckOpenCase].price <= MoneyS)
         {
             AllCase++;
             // OPCase runs before the price is deducted, so anything it reads from MoneyS still
@@ -63,28 +61,28 @@ public class GameStat : MonoBehaviour {
             // so it must grow by the same amount that MoneyS drops.
             MoneySPOT += CO.CaseM[CheckOpenCase].price;
         }
-        if(CheckCategoria == 2 && CheckOpenCase >= 1 && CO.CaseC[CheckOpenCase].price <= (int)MoneyS)
+        if(CheckCategoria == 2 && CheckOpenCase >= 1 && CO.CaseC[CheckOpenCase].price <= MoneyS)
         {
             AllCase++;
             CO.OPCase();
             MoneyS -= CO.CaseC[CheckOpenCase].price;
             MoneySPOT += CO.CaseC[CheckOpenCase].price;
         }
-        if(CheckCategoria == 3 && CheckOpenCase >= 1 && CO.CaseP[CheckOpenCase].price <= (int)MoneyS)
+        if(CheckCategoria == 3 && CheckOpenCase >= 1 && CO.CaseP[CheckOpenCase].price <= MoneyS)
         {
             AllCase++;
             CO.OPCase();
             MoneyS -= CO.CaseP[CheckOpenCase].price;
             MoneySPOT += CO.CaseP[CheckOpenCase].price;
         }
-        if(CheckCategoria == 4 && CheckOpenCase >= 1 && CO.CaseG[CheckOpenCase].price <= (int)MoneyS)
+        if(CheckCategoria == 4 && CheckOpenCase >= 1 && CO.CaseG[CheckOpenCase].price <= MoneyS)
         {
             AllCase++;
             CO.OPCase();
             MoneyS -= CO.CaseG[CheckOpenCase].price;
             MoneySPOT += CO.CaseG[CheckOpenCase].price;
         }
-        if(CheckCategoria == 5 && CheckOpenCase >= 1 && CO.CaseI[CheckOpenCase].price <= (int)MoneyS)
+        if(CheckCategoria == 5 && CheckOpenCase >= 1 && CO.CaseI[CheckOpenCase].price <= MoneyS)
         {
             AllCase++;
             CO.OPCase();
@@ -111,7 +109,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0;i<CB.CaseM.Count;i++)
                 {
-                    GameObject a = Instantiate(PrefabMonInf) as GameObject;
+                    GameObject a = Instantiate(PrefabMonInf);
                     a.transform.SetParent(InfoP.transform, false);
                     a.transform.localScale = new Vector2(1,1);
                     a.GetComponent<Image>().sprite = CB.CaseM[i].SpriteSH;
@@ -125,7 +123,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0;i<CB.CaseM1.Count;i++)
                 {
-                    GameObject a = Instantiate(PrefabMonInf) as GameObject;
+                    GameObject a = Instantiate(PrefabMonInf);
                     a.transform.SetParent(InfoP.transform, false);
                     a.transform.localScale = new Vector2(1,1);
                     a.GetComponent<Image>().sprite = CB.CaseM1[i].SpriteSH;
@@ -138,7 +136,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0;i<CB.CaseM2.Count;i++)
                 {
-                    GameObject a = Instantiate(PrefabMonInf) as GameObject;
+                    GameObject a = Instantiate(PrefabMonInf);
                     a.transform.SetParent(InfoP.transform, false);
                     a.transform.localScale = new Vector2(1,1);
                     a.GetComponent<Image>().sprite = CB.CaseM2[i].SpriteSH;
@@ -151,7 +149,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0;i<CB.CaseM3.Count;i++)
                 {
-                    GameObject a = Instantiate(PrefabMonInf) as GameObject;
+                    GameObject a = Instantiate(PrefabMonInf);
                     a.transform.SetParent(InfoP.transform, false);
                     a.transform.localScale = new Vector2(1,1);
                     a.GetComponent<Image>().sprite = CB.CaseM3[i].SpriteSH;
@@ -164,7 +162,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0;i<CB.CaseM4.Count;i++)
                 {
-                    GameObject a = Instantiate(PrefabMonInf) as GameObject;
+                    GameObject a = Instantiate(PrefabMonInf);
                     a.transform.SetParent(InfoP.transform, false);
                     a.transform.localScale = new Vector2(1,1);
                     a.GetComponent<Image>().sprite = CB.CaseM4[i].SpriteSH;
@@ -177,7 +175,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0;i<CB.CaseM5.Count;i++)
                 {
-                    GameObject a = Instantiate(PrefabMonInf) as GameObject;
+                    GameObject a = Instantiate(PrefabMonInf);
                     a.transform.SetParent(InfoP.transform, false);
                     a.transform.localScale = new Vector2(1,1);
                     a.GetComponent<Image>().sprite = CB.CaseM5[i].SpriteSH;
@@ -190,7 +188,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0;i<CB.CaseM6.Count;i++)
                 {
-                    GameObject a = Instantiate(PrefabMonInf) as GameObject;
+                    GameObject a = Instantiate(PrefabMonInf);
                     a.transform.SetParent(InfoP.transform, false);
                     a.transform.localScale = new Vector2(1,1);
                     a.GetComponent<Image>().sprite = CB.CaseM6[i].SpriteSH;
@@ -203,7 +201,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0;i<CB.CaseM7.Count;i++)
                 {
-                    GameObject a = Instantiate(PrefabMonInf) as GameObject;
+                    GameObject a = Instantiate(PrefabMonInf);
                     a.transform.SetParent(InfoP.transform, false);
                     a.transform.localScale = new Vector2(1,1);
                     a.GetComponent<Image>().sprite = CB.CaseM7[i].SpriteSH;
@@ -216,7 +214,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0;i<CB.CaseM8.Count;i++)
                 {
-                    GameObject a = Instantiate(PrefabMonInf) as GameObject;
+                    GameObject a = Instantiate(PrefabMonInf);
                     a.transform.SetParent(InfoP.transform, false);
                     a.transform.localScale = new Vector2(1,1);
                     a.GetComponent<Image>().sprite = CB.CaseM8[i].SpriteSH;
@@ -240,7 +238,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS1.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS1[i].ID - 1].SpriteSH;
@@ -262,7 +260,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS2.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS2[i].ID - 1].SpriteSH;
@@ -279,7 +277,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS3.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS3[i].ID - 1].SpriteSH;
@@ -296,7 +294,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS4.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS4[i].ID - 1].SpriteSH;
@@ -313,7 +311,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS5.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS5[i].ID - 1].SpriteSH;
@@ -330,7 +328,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS6.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS6[i].ID - 1].SpriteSH;
@@ -347,7 +345,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS7.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS7[i].ID - 1].SpriteSH;
@@ -364,7 +362,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS8.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS8[i].ID - 1].SpriteSH;
@@ -381,7 +379,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS9.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS9[i].ID - 1].SpriteSH;
@@ -398,7 +396,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS10.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS10[i].ID - 1].SpriteSH;
@@ -415,7 +413,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS11.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS11[i].ID - 1].SpriteSH;
@@ -432,7 +430,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS12.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS12[i].ID - 1].SpriteSH;
@@ -449,7 +447,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS13.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS13[i].ID - 1].SpriteSH;
@@ -466,7 +464,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS14.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS14[i].ID - 1].SpriteSH;
@@ -483,7 +481,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS15.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS15[i].ID - 1].SpriteSH;
@@ -500,7 +498,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS16.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS16[i].ID - 1].SpriteSH;
@@ -517,7 +515,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CCS.CaseS17.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaCS[CCS.CaseS17[i].ID - 1].SpriteSH;
@@ -541,7 +539,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CB.CasePUBG1.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaPUBG[CB.CasePUBG1[i].ID - 1].SpriteSH;
@@ -558,7 +556,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CB.CasePUBG2.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaPUBG[CB.CasePUBG2[i].ID - 1].SpriteSH;
@@ -575,7 +573,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CB.CasePUBG3.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaPUBG[CB.CasePUBG3[i].ID - 1].SpriteSH;
@@ -592,7 +590,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CB.CasePUBG4.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaPUBG[CB.CasePUBG4[i].ID - 1].SpriteSH;
@@ -609,7 +607,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< CB.CasePUBG5.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaPUBG[CB.CasePUBG5[i].ID - 1].SpriteSH;
@@ -633,7 +631,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseGAME.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaGame[GI.CaseGAME[i].ID - 1].SpriteSH;
@@ -650,7 +648,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseGAME1.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaGame[GI.CaseGAME1[i].ID - 1].SpriteSH;
@@ -667,7 +665,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseGAME2.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaGame[GI.CaseGAME2[i].ID - 1].SpriteSH;
@@ -684,7 +682,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseGAME3.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaGame[GI.CaseGAME3[i].ID - 1].SpriteSH;
@@ -701,7 +699,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseGAME4.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaGame[GI.CaseGAME4[i].ID - 1].SpriteSH;
@@ -718,7 +716,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseGAME5.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaGame[GI.CaseGAME5[i].ID - 1].SpriteSH;
@@ -735,7 +733,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseGAME6.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaGame[GI.CaseGAME6[i].ID - 1].SpriteSH;
@@ -752,7 +750,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseGAME7.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaGame[GI.CaseGAME7[i].ID - 1].SpriteSH;
@@ -769,7 +767,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseGAME8.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaGame[GI.CaseGAME8[i].ID - 1].SpriteSH;
@@ -793,7 +791,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseITEM.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaItem[GI.CaseITEM[i].ID - 1].SpriteSH;
@@ -810,7 +808,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseITEM1.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaItem[GI.CaseITEM1[i].ID - 1].SpriteSH;
@@ -827,7 +825,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseITEM2.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaItem[GI.CaseITEM2[i].ID - 1].SpriteSH;
@@ -844,7 +842,7 @@ public class GameStat : MonoBehaviour {
             {
                 for(int i=0; i< GI.CaseITEM3.Count; i++)
                 {
-                        GameObject a = Instantiate(PrefabInfoItem) as GameObject;
+                        GameObject a = Instantiate(PrefabInfoItem);
                         a.transform.SetParent(InfoP.transform, false);
                         a.transform.localScale = new Vector2(1,1);
                         a.GetComponent<Image>().sprite = Basa.BasaItem[GI.CaseITEM3[i].ID - 1].SpriteSH;
@@ -934,8 +932,8 @@ public class GameStat : MonoBehaviour {
             // um is the fill per XP point. Example: MaxXP 250 gives 0.004 per point, so MinXP 125
             // fills half the bar. MaxXP starts above zero and only grows in UpXP, and that is what
             // keeps this division valid.
-            float um = 1f/(int)MaxXP;
-            XPCheck.fillAmount = (int)MinXP*um;
+            float um = 1f/MaxXP;
+            XPCheck.fillAmount = MinXP*um;
             // Stores the current coin balance under "SaveTest" in plain PlayerPrefs, separate from
             // the obscured save data.
             PlayerPrefs.SetInt("SaveTest",MoneyS);
@@ -1208,7 +1206,7 @@ public class GameStat : MonoBehaviour {
     /// </summary>
     void Start()
     {
-        if((int)FreeTime > 0)
+        if(FreeTime > 0)
         {
             StartCoroutine(CheckFree());
             Reklama reccam = GameObject.FindGameObjectWithTag("MainCamera").GetComponent<Reklama>();
@@ -1250,7 +1248,7 @@ public class GameStat : MonoBehaviour {
     /// </summary>
     IEnumerator CheckFree()
     {
-        while((int)FreeTime>0)
+        while(FreeTime>0)
         {
         yield return new WaitForSeconds(1);
             FreeTime--;
@@ -1258,7 +1256,7 @@ public class GameStat : MonoBehaviour {
             // cached.
             Reklama reccam = GameObject.FindGameObjectWithTag("MainCamera").GetComponent<Reklama>();
             reccam.AllGO[3].GetComponent<Text>().text = "Получить бонус ("+FreeTime+")";
-            if((int)FreeTime == 0)
+            if(FreeTime == 0)
             {
             reccam.AllGO[2].GetComponent<Button>().interactable = true;
             reccam.AllGO[3].GetComponent<Text>().text = "Получить бонус";
