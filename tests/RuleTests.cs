@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>The rules that the jobs rest on: price check, level-up, multi-open limits, rows, quest end, countdown.</summary>
+/// <summary>The rules that the features rest on: price check, level-up, multi-open limits, rows, quest end, countdown.</summary>
 public class RuleTests
 {
     [Fact]

@@ -4,9 +4,10 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-/// <summary>One test a job of the game (start, browse, contents, roulette, keep or sell, multi-open,
-/// inventory, stats, quests, bonus, ads, settings), through the example's scene and commands.</summary>
-public class JobTests
+/// <summary>One test a feature of the game (start, browse, contents, roulette, keep or sell,
+/// multi-open, inventory, stats, quests, bonus, ads, settings), through the example's scene and
+/// commands.</summary>
+public class FeatureTests
 {
     [Fact]
     public void StartGivesCoinsOnceAndSecondStartRestoresTheGame()
